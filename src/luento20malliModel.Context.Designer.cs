@@ -1,3 +1,14 @@
+[assembly: global::System.Data.Objects.DataClasses.EdmSchemaAttribute()]
+#region EDM Relationship Metadata
+
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("luento20malliModel", "Liittyy_AineID", "Aine", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(malli2.Aine), "Liittyy", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(malli2.Liittyy), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("luento20malliModel", "Liittyy_Lyhenne", "Yksikko", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(malli2.Yksikko), "Liittyy", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(malli2.Liittyy), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("luento20malliModel", "Liittyy_ReseptiID", "Resepti", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(malli2.Resepti), "Liittyy", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(malli2.Liittyy), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("luento20malliModel", "Ohje_ReseptiID", "Resepti", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(malli2.Resepti), "Ohje", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(malli2.Ohje), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("luento20malliModel", "Resepti_RuokalajiID", "Ruokalaji", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(malli2.Ruokalaji), "Resepti", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(malli2.Resepti), true)]
+
+#endregion
+
 namespace malli2
 {
     using System.Data.EntityClient;
